@@ -16,12 +16,9 @@ namespace SolvoRio.BRINENOPortSys.DBLib_Class
         /// <returns>True / False</returns>
         public static bool CMS_DB(String[] TableName, ref DBMethods DBAccess)
         {
-            // Passes the caller's array itself, not a copy.
-            String[] cTable = TableName;
-
             // Failure shows a blocking message box before returning false, so callers should not
             // show their own.
-            if (!RA_DBChannel.Open_DBConnect("SystemDB", ref DBAccess, cTable))
+            if (!RA_DBChannel.Open_DBConnect("SystemDB", ref DBAccess, TableName))
             {
                 MessageBox.Show("Fail to connect to database", "Open Connection");
                 return false;
